@@ -12,10 +12,10 @@ public static class Misc
         if (instDir != null)
             return instDir;
 
-        string dir = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase);
+        string dir = Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath);
         if (dir != null)
         {
-            string norm_dir = dir.Substring("file:\\".Length);
+            string norm_dir = dir;
             if (!norm_dir.EndsWith("\\"))
                 norm_dir += "\\";
             instDir = norm_dir;

@@ -9,6 +9,9 @@ namespace ELLEDEX.Monitor.Update
     // class for file operations
     public class IOOperations
     {
+        // the separators of a path: Windows' backslash and the slash of the paths Mono returns
+        private static readonly char[] Separators = { '\\', '/' };
+
         /// <summary>
         /// checks if a file do or do not exist
         /// </summary>
@@ -244,9 +247,9 @@ namespace ELLEDEX.Monitor.Update
             // root.
             if ( Path.Length == 0 ) return Path;
 
-            // Only a backslash counts as a separator. For example, "C:\a" becomes "C:\a\", while
-            // "C:/a/" becomes "C:/a/\".
-            if ( Path.Substring ( Path.Length - 1, 1 ) != @"\" ) return Path + @"\";
+            // A backslash or a slash counts as a separator. For example, "C:\a" becomes "C:\a\",
+            // while "C:/a/" stays as it is.
+            if ( Path.IndexOfAny ( Separators, Path.Length - 1 ) < 0 ) return Path + @"\";
 
             return Path;
         }
@@ -265,11 +268,11 @@ namespace ELLEDEX.Monitor.Update
             if ( FileNameAndPath.Length == 0 ) return FileNameAndPath;
 
             // no path found
-            if ( FileNameAndPath.IndexOf ( @"\" ) < 0 ) return Path;
+            if ( FileNameAndPath.IndexOfAny ( Separators ) < 0 ) return Path;
 
             // get extract path from string
-            int LastIndex = FileNameAndPath.LastIndexOf ( @"\" );
-            // The separator is kept. For example, "C:\x\y.dll" gives "C:\x\".
+            int LastIndex = FileNameAndPath.LastIndexOfAny ( Separators );
+            // The path ends in a backslash. For example, "C:\x\y.dll" gives "C:\x\".
             Path = FileNameAndPath.Substring ( 0, LastIndex ) + @"\";
 
             return Path;
@@ -284,17 +287,17 @@ namespace ELLEDEX.Monitor.Update
         {
             string FileName = "";
 
-            // A name with no backslash returns an empty string, not the name itself. Callers
-            // passing a bare file name get nothing back.
+            // A name with no backslash or slash returns an empty string, not the name itself.
+            // Callers passing a bare file name get nothing back.
             if ( FileNameAndPath.Length == 0 ) return FileNameAndPath;
 
             // no path found
-            if ( FileNameAndPath.IndexOf ( @"\" ) < 0 ) return FileName;
+            if ( FileNameAndPath.IndexOfAny ( Separators ) < 0 ) return FileName;
 
             // get extract path from string
-            int LastIndex = FileNameAndPath.LastIndexOf ( @"\" );
+            int LastIndex = FileNameAndPath.LastIndexOfAny ( Separators );
             // LastIndex is always less than Length, so this guard never triggers. A trailing
-            // backslash yields an empty name through Substring instead.
+            // separator yields an empty name through Substring instead.
             if ( FileNameAndPath.Length <= LastIndex ) return FileName;
 
             FileName = FileNameAndPath.Substring ( LastIndex + 1 );

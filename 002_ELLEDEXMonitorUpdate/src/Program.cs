@@ -802,7 +802,7 @@ namespace ELLEDEX.Monitor.Update
         /// </summary>
         private static void RestartDashboard ()
         {
-            RestartApplication ( "dashboard" );
+            RestartApplication ( "Dashboard" );
         }
 
         /// <summary>
@@ -810,7 +810,7 @@ namespace ELLEDEX.Monitor.Update
         /// </summary>
         private static void RestartRemoteDesktop ()
         {
-            RestartApplication ( "remotedesktop" );
+            RestartApplication ( "RemoteDesktop" );
         }
 
         /// <summary>
@@ -857,7 +857,7 @@ namespace ELLEDEX.Monitor.Update
             // path to startup folder
             get
             {
-                string path = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase).Substring(6);
+                string path = Path.GetDirectoryName(new Uri(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath);
                 // The trailing backslash lets callers append file and folder names directly.
                 if (!path.EndsWith("\\")) path = path + "\\";
                 return path;

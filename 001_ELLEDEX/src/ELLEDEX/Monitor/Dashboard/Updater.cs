@@ -22,7 +22,7 @@ namespace ELLEDEX.Monitor.Dashboard
 
 		private string GetAppFolder()
 		{
-			string folder = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase).Substring(6);
+			string folder = Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath);
 			if (!folder.EndsWith("\\"))
 			{
 				folder += "\\";
@@ -34,7 +34,7 @@ namespace ELLEDEX.Monitor.Dashboard
 		{
 			if (info == null) return false;
 			Simple log = new Simple(GetAppFolder() + "update.log", true);
-			string updateFolder = GetAppFolder() + "update\\";
+			string updateFolder = GetAppFolder() + "updates\\";
 			string zipFile = updateFolder + "update.zip";
 			string newUpdater = updateFolder + "updater.exe";
 			string updater = GetAppFolder() + "updater.exe";
