@@ -8,42 +8,7 @@ namespace ELLEDEX.Monitor.Dashboard.WebService {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1086.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Web.Services.WebServiceBindingAttribute(Name="MobileClientSoap", Namespace="http://computermonitor.milavia.ro/MobileClient")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AutomationTaskLite))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TriggerLite))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(State))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AutomationScript))]
     public partial class MobileClient : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        
-        private System.Threading.SendOrPostCallback GetWebcamDetailsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetPrintersOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetPrinterDetailsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SetAsDefaultPrinterOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback DeleteAllPrinterJobsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback DeletePrinterJobOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback PauseAllPrinterJobsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback PausePrinterJobOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ResumeAllPrinterJobsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ResumePrinterJobOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback PrintTestPageOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SendPluginCommandOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SetPluginInputValueOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetPluginPageDetailsOperationCompleted;
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://computermonitor.milavia.ro/MobileClient/GetWebcamDetails", RequestNamespace="http://computermonitor.milavia.ro/MobileClient", ResponseNamespace="http://computermonitor.milavia.ro/MobileClient", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -621,6 +586,29 @@ namespace ELLEDEX.Monitor.Dashboard.WebService {
         /// <remarks/>
         public void SendPluginPageCommandAsync(string username, string password, string applicationIdentifier, string deviceIdentifier, string computerIdentifier, string pluginClassName, int pageId, int commandId) {
             this.SendPluginPageCommandAsync(username, password, applicationIdentifier, deviceIdentifier, computerIdentifier, pluginClassName, pageId, commandId, null);
+        }
+        
+        /// <remarks/>
+        public void SendPluginPageCommandAsync(string username, string password, string applicationIdentifier, string deviceIdentifier, string computerIdentifier, string pluginClassName, int pageId, int commandId, object userState) {
+            if ((this.SendPluginPageCommandOperationCompleted == null)) {
+                this.SendPluginPageCommandOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSendPluginPageCommandOperationCompleted);
+            }
+            this.InvokeAsync("SendPluginPageCommand", new object[] {
+                        username,
+                        password,
+                        applicationIdentifier,
+                        deviceIdentifier,
+                        computerIdentifier,
+                        pluginClassName,
+                        pageId,
+                        commandId}, this.SendPluginPageCommandOperationCompleted, userState);
+        }
+        
+        private void OnSendPluginPageCommandOperationCompleted(object arg) {
+            if ((this.SendPluginPageCommandCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.SendPluginPageCommandCompleted(this, new SendPluginPageCommandCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

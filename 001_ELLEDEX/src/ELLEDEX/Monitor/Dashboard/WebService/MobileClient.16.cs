@@ -621,5 +621,25 @@ namespace ELLEDEX.Monitor.Dashboard.WebService {
         public void GetXenServerVMDetailsAsync(string username, string password, string applicationIdentifier, string deviceIdentifier, string computerIdentifier, string vmIdentifier) {
             this.GetXenServerVMDetailsAsync(username, password, applicationIdentifier, deviceIdentifier, computerIdentifier, vmIdentifier, null);
         }
+        
+        public void GetXenServerVMDetailsAsync(string username, string password, string applicationIdentifier, string deviceIdentifier, string computerIdentifier, string vmIdentifier, object userState) {
+            if ((this.GetXenServerVMDetailsOperationCompleted == null)) {
+                this.GetXenServerVMDetailsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetXenServerVMDetailsOperationCompleted);
+            }
+            this.InvokeAsync("GetXenServerVMDetails", new object[] {
+                        username,
+                        password,
+                        applicationIdentifier,
+                        deviceIdentifier,
+                        computerIdentifier,
+                        vmIdentifier}, this.GetXenServerVMDetailsOperationCompleted, userState);
+        }
+        
+        private void OnGetXenServerVMDetailsOperationCompleted(object arg) {
+            if ((this.GetXenServerVMDetailsCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetXenServerVMDetailsCompleted(this, new GetXenServerVMDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }

@@ -1,11 +1,4 @@
 namespace ELLEDEX.Monitor.Dashboard.WebService {
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AutomationTaskLite))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TriggerLite))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(State))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AutomationScript))]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1086.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Web.Services.WebServiceBindingAttribute(Name="MobileClientSoap", Namespace="http://service.example/MobileClient")]
     public partial class MobileClient : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public MobileClient() {

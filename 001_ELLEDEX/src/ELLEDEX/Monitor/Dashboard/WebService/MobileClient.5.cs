@@ -7,43 +7,8 @@ namespace ELLEDEX.Monitor.Dashboard.WebService {
     using System.Web.Services;
 
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1086.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="MobileClientSoap", Namespace="http://computermonitor.mmsoft.ro/MobileClient")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AutomationTaskLite))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TriggerLite))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(State))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AutomationScript))]
     public partial class MobileClient : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        
-        private System.Threading.SendOrPostCallback GetWindowsBackupJobsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback StartWindowsBackupOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback HideWindowsUpdateOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetAssetsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetSCOMOverviewOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetSCOMAlertsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetSCOMAlertsByIdentifierOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback CloseSCOMAlertOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SearchSCOMOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetSCOMMonitoredObjectDetailsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetSCOMFavoritesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ExecuteSCOMMonitoredObjectActionOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ScheduleSCOMMonitoredObjectMaintenanceModeOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetSCOMMonitoredObjectTasksOperationCompleted;
         
         /// <remarks/>
         public void GetWindowsBackupJobsAsync(string username, string password, string applicationIdentifier, string deviceIdentifier, string computerIdentifier, object userState) {
