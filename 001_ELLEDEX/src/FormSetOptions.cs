@@ -11,6 +11,7 @@ public sealed class FormSetOptions : Form
     bool applied;
     bool changesaved;
     bool protecting;
+    bool accountChanged;
 
     private System.ComponentModel.IContainer components;
 
@@ -164,6 +165,18 @@ public sealed class FormSetOptions : Form
         return (applied || IsChanged());
     }
 
+    // True when the saved account (user name or password) is another than before.
+    public bool getResultDs()
+    {
+        return accountChanged;
+    }
+
+    // True when the logo is to be loaded again: anything was edited or applied.
+    public bool getResultAp()
+    {
+        return IsChangedOrApplied();
+    }
+
 	void DataChanged(object e, EventArgs evt)
 	{
 		// OK saves here, and the result decides whether FormClosing lets the dialog close.
@@ -244,6 +257,7 @@ public sealed class FormSetOptions : Form
 		if (IsEnteredValidInfoJustChecking() == false)
 			return false;
 
+		accountChanged = textUserName.Text != Settings.GetUserName() || SecureTextBox.GetSecureText(secureTextBox1.SecureText) != Settings.GetPassword();
 		Settings.SetUserName(textUserName.Text);
 		// The password leaves the SecureString as a plain string here for storage.
 		Settings.SetPassword(SecureTextBox.GetSecureText(secureTextBox1.SecureText));

@@ -72,6 +72,15 @@ namespace ELLEDEX.Monitor.Update
         }
 
         /// <summary>
+        /// Closes the file if a write left it open; the finalizer then has nothing to do.
+        /// </summary>
+        public void Dispose ()
+        {
+            CloseLogFile ();
+            GC.SuppressFinalize ( this );
+        }
+
+        /// <summary>
         /// Each call makes a new instance without replaceFile, so it appends to the file.
         /// </summary>
         public static void WriteToFile ( string fileName, string message )

@@ -76,7 +76,7 @@ namespace SystemMonitorClient
                 return;
 
             if (mAlertMessages == null)
-                mAlertMessages = new AlertMessagesForm();
+                mAlertMessages = new ELLEDEX.Monitor.Dashboard.NotificationsForm();
 
             DoShowNotifications();
             mAlertMessages.ShowDialog();
@@ -92,7 +92,7 @@ namespace SystemMonitorClient
 
             if (mAlertMessages != null)
             {
-                mAlertMessages.DoDataRefresh(mDIFiltered);
+                mAlertMessages.OnDashboardInfoUpdate(mDIFiltered);
             }
         }
         #endregion
@@ -172,7 +172,7 @@ namespace SystemMonitorClient
         /// </summary>
         private void DoShowOptions()
         {
-            FormOptions fsettings = new FormOptions();
+            FormSetOptions fsettings = new FormSetOptions();
             if (fsettings.ShowDialog() == DialogResult.OK)
             {
                 if (fsettings.getResultDs())
@@ -369,7 +369,7 @@ namespace SystemMonitorClient
 
         private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            new AboutForm().ShowDialog();
+            new AboutWin().ShowDialog();
         }
 
         private void refreshToolStripMenuItem_Click(object sender, EventArgs e)

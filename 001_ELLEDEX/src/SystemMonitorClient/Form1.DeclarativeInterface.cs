@@ -5,6 +5,7 @@ using System.Timers;
 using System.Windows.Forms;
 using ELLEDEX.Monitor.Dashboard.WebService;
 using ELLEDEX.Monitor.Types;
+using Notification = ELLEDEX.Monitor.Dashboard.WebService.Notification;
 using PCMonitorSrv;
 
 namespace SystemMonitorClient
@@ -59,7 +60,7 @@ namespace SystemMonitorClient
             {
                 if (this.mServiceUpdate == null)
                 {
-                    this.mServiceUpdate = new ServiceUpdater();
+                    this.mServiceUpdate = new ELLEDEX.Monitor.Dashboard.Updater();
                 }
                 MobileClient cs = Global.MetService;
                 // A new handler is added on each check; if the client object is shared, earlier
@@ -68,7 +69,7 @@ namespace SystemMonitorClient
                 cs.CheckForDashboardUpdateAsync(
                     AppSettings.DashboardUsername,
                     AppSettings.DashboardPassword,
-                    AppSettings.TimezoneOffset,
+                    AppSettings.ApplicationId,
                     AuthenticationDevice.ID,
                     AppSettings.Version.ToString(),
                     "MD"
@@ -92,7 +93,7 @@ namespace SystemMonitorClient
             // A non-null result is taken to mean an update is available and is installed right
             // away.
             if(!e.Cancelled && e.Error == null && e.Result != null){
-                mSplash.SetMessage("Updating Dashboard, Please wait...");
+                mSplash.SetActionText("Updating Dashboard, Please wait...");
                 mSplash.Show();
 
                 // The tray icon is hidden first so it does not linger during the update.
@@ -130,7 +131,7 @@ namespace SystemMonitorClient
                 Global.MetService.ReloadPCConfigurationFromXml(
                     AppSettings.DashboardUsername,
                     AppSettings.DashboardPassword,
-                    AppSettings.TimezoneOffset,
+                    AppSettings.ApplicationId,
                     AuthenticationDevice.ID,
                     id,
                     xml
@@ -155,7 +156,7 @@ namespace SystemMonitorClient
                 string xml = Global.MetService.GetPCConfigurationXml(
                     AppSettings.DashboardUsername,
                     AppSettings.DashboardPassword,
-                    AppSettings.TimezoneOffset,
+                    AppSettings.ApplicationId,
                     AuthenticationDevice.ID,
                     id
                 );
@@ -197,7 +198,7 @@ namespace SystemMonitorClient
                 cs.GetDashboardInfoAsync(
                     AppSettings.DashboardUsername,
                     AppSettings.DashboardPassword,
-                    AppSettings.TimezoneOffset,
+                    AppSettings.ApplicationId,
                     AuthenticationDevice.ID,
                     "INITIAL-QUERY"
                 );
@@ -208,7 +209,7 @@ namespace SystemMonitorClient
             cs.GetDashboardInfoForScopeAsync(
                 AppSettings.DashboardUsername,
                 AppSettings.DashboardPassword,
-                AppSettings.TimezoneOffset,
+                AppSettings.ApplicationId,
                 AuthenticationDevice.ID,
                 AppSettings.DashboardScope,
                 "INITIAL-QUERY"
@@ -356,7 +357,7 @@ namespace SystemMonitorClient
             if (Global.MetService.RemoveAllNotifications(
                 AppSettings.DashboardUsername,
                 AppSettings.DashboardPassword,
-                AppSettings.TimezoneOffset,
+                AppSettings.ApplicationId,
                 AuthenticationDevice.ID
                 ))
             {
@@ -414,7 +415,7 @@ namespace SystemMonitorClient
                 Global.MetService.RemoveNotificationAsync(
                 AppSettings.DashboardUsername,
                     AppSettings.DashboardPassword,
-                    AppSettings.TimezoneOffset,
+                    AppSettings.ApplicationId,
                     AuthenticationDevice.ID,
                     id
                 );
@@ -460,7 +461,7 @@ namespace SystemMonitorClient
                 Global.MetService.RemoveAllNotificationsForComputerAsync(
                 AppSettings.DashboardUsername,
                     AppSettings.DashboardPassword,
-                    AppSettings.TimezoneOffset,
+                    AppSettings.ApplicationId,
                     AuthenticationDevice.ID,
                     identifier
                 );

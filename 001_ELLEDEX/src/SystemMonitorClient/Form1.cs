@@ -20,10 +20,11 @@ namespace SystemMonitorClient
         #region PRIVATE VARIABLES
 
         /// <summary>
-        /// Stays null unless assigned elsewhere, so Log writes nothing while it is null.
+        /// The debug log; null unless the program was started with "debug", and Log writes nothing
+        /// while it is null.
         /// </summary>
-        private MM.Framework.Utils.Log.Simple mLog = null;
-        private SplashScreenForm mSplash = new SplashScreenForm();
+        private ELLEDEX.Monitor.Update.LogFile mLog = ELLEDEX.Monitor.Dashboard.Debug.Log;
+        private ActionProgressWin mSplash = new ActionProgressWin();
 
         /// <summary>
         /// Static so IsRemoteDesktopDisabled can read it without a form instance; it is set from
@@ -54,7 +55,7 @@ namespace SystemMonitorClient
 
         private System.Timers.Timer mUpdateTimer;
         private bool mCheckingForUpdates = false;
-        private ServiceUpdater mServiceUpdate;
+        private ELLEDEX.Monitor.Dashboard.Updater mServiceUpdate;
         /// <summary>
         /// Once the service denies running, refreshes are ignored until DoRunAllowed clears this.
         /// </summary>
@@ -66,7 +67,7 @@ namespace SystemMonitorClient
         /// </summary>
         private bool mOnResizeEnd = false;
         private DateTime? mOnResizeEndLastRun = null;
-        private AlertMessagesForm mAlertMessages;
+        private ELLEDEX.Monitor.Dashboard.NotificationsForm mAlertMessages;
         private BroadCastDashboardUIRefreshed BroadCastDashboardUIRefreshedEvent;
         /// <summary>
         /// The sorted and filtered copy of the last DashboardInfo; pages, alerts and the status bar
@@ -103,7 +104,7 @@ namespace SystemMonitorClient
         {
             // The splash is shown and pumped before InitializeComponent so it paints during the
             // slower startup.
-            mSplash.SetMessage("Initializing, Please wait...");
+            mSplash.SetActionText("Initializing, Please wait...");
             mSplash.Show();
             Application.DoEvents();
 
@@ -323,7 +324,7 @@ namespace SystemMonitorClient
                 return Global.MetService.ChangeMaintenanceMode(
                     AppSettings.DashboardUsername,
                     AppSettings.DashboardPassword,
-                    AppSettings.TimezoneOffset,
+                    AppSettings.ApplicationId,
                     AuthenticationDevice.ID,
                     text,
                     visible
@@ -343,7 +344,7 @@ namespace SystemMonitorClient
                 return Global.MetService.RemoveRegisteredComputer(
                     AppSettings.DashboardUsername,
                     AppSettings.DashboardPassword,
-                    AppSettings.TimezoneOffset,
+                    AppSettings.ApplicationId,
                     AuthenticationDevice.ID,
                     pcid
                     );
@@ -416,7 +417,7 @@ namespace SystemMonitorClient
                 LogoSettings settings = null;
                 try
                 {
-                    settings = Global.MetService.GetLogoUpdates(AppSettings.TimezoneOffset, AuthenticationDevice.ID, null);
+                    settings = Global.MetService.GetLogoUpdates(AppSettings.ApplicationId, AuthenticationDevice.ID, null);
                 }
                 catch
                 {
@@ -557,7 +558,7 @@ namespace SystemMonitorClient
                     scopes = Global.MetService.GetSystemScopes(
                         AppSettings.DashboardUsername,
                         AppSettings.DashboardPassword,
-                        AppSettings.TimezoneOffset,
+                        AppSettings.ApplicationId,
                         AuthenticationDevice.ID
                         );
                 }

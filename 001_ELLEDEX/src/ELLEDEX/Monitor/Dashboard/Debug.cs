@@ -3,17 +3,25 @@ using System.Windows.Forms;
 
 using System.Diagnostics;
 
-using MM.Framework.Utils.Log;
+using ELLEDEX.Monitor.Update;
 
 namespace ELLEDEX.Monitor.Dashboard
 {
 	internal static class Debug
 	{
 		#region Fields
-		private static Simple _log;
+		private static LogFile _log;
 		#endregion
 
 		#region Functions
+		/// <summary>
+		/// The log of a run started with "debug"; null otherwise.
+		/// </summary>
+		internal static LogFile Log
+		{
+			get { return _log; }
+		}
+
 		internal static bool Active()
 		{
 			return _log != null;
@@ -22,7 +30,7 @@ namespace ELLEDEX.Monitor.Dashboard
 		internal static void Init()
 		{
 			if (_log != null) _log.Dispose();
-			_log = new Simple(@"log.txt");
+			_log = new LogFile(@"log.txt");
 		}
 
 		internal static void Write(string text, string src)
@@ -68,7 +76,7 @@ namespace ELLEDEX.Monitor.Dashboard
 				}
 			}
 
-			System.Windows.Forms.Application.Run(new Startup());
+			System.Windows.Forms.Application.Run(new SystemMonitorClient.Form1());
 		}
 
 		private static bool SingleAppInstanceEnforce()

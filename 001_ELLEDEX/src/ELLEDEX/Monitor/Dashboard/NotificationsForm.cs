@@ -162,7 +162,7 @@ namespace ELLEDEX.Monitor.Dashboard
 
 		private void bClear_Click(object sender, EventArgs e)
 		{
-			if (Function.Clear())
+			if (this._fnc.Clear())
 			{
 				lock (this.lvNotifications.Items)
 				{
@@ -179,7 +179,7 @@ namespace ELLEDEX.Monitor.Dashboard
 			{
 				if (this.lvNotifications.SelectedItems.Count != 1) return;
 				ListViewItem lvi = this.lvNotifications.SelectedItems[0];
-				if (Function.DeleteOne(((NListViewItemTag)lvi.Tag).Notification.Id))
+				if (this._fnc.DeleteOne(((NListViewItemTag)lvi.Tag).Notification.Id))
 				{
 					this.lvNotifications.Items.Remove(lvi);
 					this._showId = -1;
@@ -274,7 +274,7 @@ namespace ELLEDEX.Monitor.Dashboard
 			try
 			{
 				SaveFileDialog sfd = new SaveFileDialog();
-				string fileName = sfd.BrowseForFile(Den.EXPORT_FILEEXT);
+				string fileName = sfd.ShowDialog(Den.EXPORT_FILEEXT);
 				if (string.IsNullOrWhiteSpace(fileName)) return;
 				ELLEDEX.Monitor.Types.CSVExportUtils.Export(items, fileName);
 				MessageBox.Show(string.Format(Den.EXPORT_RESULT_OK, items.Count, fileName), Den.EXPORT_RESULT_OK_TITLE,

@@ -6,8 +6,7 @@ using System.Reflection;
 
 using Ionic.Zip;
 
-using MM.Framework.Utils;
-using MM.Framework.Utils.Log;
+using ELLEDEX.Monitor.Update;
 using MM.Framework.Utils.Net;
 
 using ELLEDEX.Monitor.Dashboard.WebService;
@@ -33,7 +32,7 @@ namespace ELLEDEX.Monitor.Dashboard
 		internal bool Update(ServiceUpdateInfo info, ProxySettings proxy)
 		{
 			if (info == null) return false;
-			Simple log = new Simple(GetAppFolder() + "update.log", true);
+			LogFile log = new LogFile(GetAppFolder() + "update.log", true);
 			string updateFolder = GetAppFolder() + "updates\\";
 			string zipFile = updateFolder + "update.zip";
 			string newUpdater = updateFolder + "updater.exe";
