@@ -1,6 +1,7 @@
 using System.Linq;
 using System.Windows.Forms;
 using ELLEDEX.Monitor.Configuration.Settings;
+using SettingsControl = ELLEDEX.Monitor.Configuration.Settings.Settings;
 using Xunit;
 
 namespace ELLEDEX.Tests
@@ -13,7 +14,7 @@ namespace ELLEDEX.Tests
 		[Fact]
 		public void SettingsShowsItsSectionTreeAndTheAccountPage()
 		{
-			using (Settings settings = new Settings())
+			using (SettingsControl settings = new SettingsControl())
 			{
 				TreeView tree = settings.Controls.OfType<TreeView>().Single();
 				Assert.Equal(new[] { "Web Panel Settings", "System Tray Agent Settings", "Administration", "Agent Settings", "Monitors and Groups", "Admin Status", "Troubleshooting", "Web Panel Settings", "Settings", "Morale Management" },

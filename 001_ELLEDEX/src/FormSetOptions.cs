@@ -179,8 +179,11 @@ public sealed class FormSetOptions : Form
 
 	void DataChanged(object e, EventArgs evt)
 	{
-		// OK saves here, and the result decides whether FormClosing lets the dialog close.
+		// OK saves here, and the result decides whether FormClosing lets the dialog close. Mono
+		// raises FormClosing when the button sets DialogResult, before this handler, so a saved
+		// dialog is closed again here.
 		changesaved = Save();
+		if (changesaved) DialogResult = DialogResult.OK;
 	}
 
 
@@ -467,8 +470,10 @@ public sealed class FormSetOptions : Form
 
     private void button2_Click(object e, EventArgs evt)
     {
-        // Cancel skips Save and unlocks FormClosing, so no setting is written.
+        // Cancel skips Save and unlocks FormClosing, so no setting is written; as with OK, the
+        // dialog is closed again for Mono.
         changesaved = true;
+        DialogResult = DialogResult.Cancel;
     }
 
     private void AlarmActionCheckedChanged(object e, EventArgs evt)
