@@ -72,7 +72,7 @@ public sealed class RemoteDesktop
             //not even attempt to start a client in that case
             return;
         }
-        if (Log.IsEnabled() && !pcmrdp_log_inited)
+        if (ELLEDEX.Monitor.Dashboard.Debug.Active() && !pcmrdp_log_inited)
         {
             init_logging(@"\Dashboard\pcmrdp-client-cs.log");
             pcmrdp_log_inited = true;

@@ -35,5 +35,28 @@ namespace SystemMonitorClient
                 }
             }
         }
+
+        private static ELLEDEX.Monitor.Dashboard.WSRemoteDesktop.RemoteDesktop sRemoteDesktop;
+
+        /// <summary>
+        /// The remote-desktop client that the whole dashboard shares: made on first use, through
+        /// the proxy of MetService.
+        /// </summary>
+        public static ELLEDEX.Monitor.Dashboard.WSRemoteDesktop.RemoteDesktop RemoteDesktop
+        {
+            get
+            {
+                lock (sSync)
+                {
+                    if (sRemoteDesktop == null)
+                    {
+                        ELLEDEX.Monitor.Dashboard.WSRemoteDesktop.RemoteDesktop client = new ELLEDEX.Monitor.Dashboard.WSRemoteDesktop.RemoteDesktop();
+                        client.Proxy = MetService.Proxy;
+                        sRemoteDesktop = client;
+                    }
+                    return sRemoteDesktop;
+                }
+            }
+        }
     }
 }

@@ -4,13 +4,13 @@ namespace ELLEDEX.Monitor.Dashboard
     using ELLEDEX.Monitor.Dashboard.WebService;
     using ELLEDEX.Monitor.Dashboard.WSRemoteDesktop;
     using ELLEDEX.Monitor.Types;
-    using ELLEDEX.Monitor.Utils;
     using System;
     using System.ComponentModel;
     using System.Diagnostics;
     using System.Drawing;
     using System.Threading;
     using System.Windows.Forms;
+    using SystemMonitorClient;
 
     public sealed class ad : Form
     {
@@ -20,7 +20,7 @@ namespace ELLEDEX.Monitor.Dashboard
         private bool isRefreshing;
         private bool isActive;
         private bool progressShown = true;
-        private ELLEDEX.Monitor.Dashboard.i progressForm = new ELLEDEX.Monitor.Dashboard.i();
+        private ActionProgressWin progressForm = new ActionProgressWin();
         private DateTime? lastRefreshTime;
         /// <summary>
         /// Set only when StartSession is called with true. Retries after an empty subscribe result
@@ -98,7 +98,7 @@ namespace ELLEDEX.Monitor.Dashboard
                 this.progressShown = showProgressForm;
                 if (showProgressForm)
                 {
-                    this.progressForm.fp(cr.adp(-1496577055));
+                    this.progressForm.SetActionText(cr.adp(-1496577055));
                     this.progressForm.Show();
                 }
                 // Lets the progress form paint before the request is sent.
@@ -118,7 +118,7 @@ namespace ELLEDEX.Monitor.Dashboard
 
         private void RequestAgents()
         {
-            MobileClient client = bj.uy();
+            MobileClient client = Global.MetService;
             if (client == null)
             {
                 this.isRefreshing = false;
@@ -140,11 +140,11 @@ namespace ELLEDEX.Monitor.Dashboard
                 this.clientLibVersion = -1;
                 try
                 {
-                    this.clientLibVersion = cp.apr();
+                    this.clientLibVersion = global::RemoteDesktop.get_pcmrdp_client_version();
                 }
                 catch (Exception exception)
                 {
-                    an.nc(exception.ToString(), cr.adp(-1496577130));
+                    Debug.Write(exception.ToString(), cr.adp(-1496577130));
                     this.isRefreshing = false;
                     if (this.progressShown)
                     {
@@ -172,10 +172,10 @@ namespace ELLEDEX.Monitor.Dashboard
                 GetRDAgentsRequest request = new GetRDAgentsRequest();
                 request.ClientAppVersion = 2;
                 request.ClientLibVersion = this.clientLibVersion;
-                // The completion handler is added again on each refresh. Whether handlers pile up
-                // depends on whether bj.uy() returns a new client each time.
+                // The completion handler is added again on each refresh. Global.MetService is
+                // shared, so earlier handlers stay attached and run again on later completions.
                 client.GetRDAgentsV2Completed += new GetRDAgentsV2CompletedEventHandler(this.OnGetRDAgentsCompleted);
-                client.GetRDAgentsV2Async(af.kn(), af.ko(), af.amc(), af.amw(), this.computerUid, request);
+                client.GetRDAgentsV2Async(AppSettings.DashboardUsername, AppSettings.DashboardPassword, AppSettings.ApplicationId, AuthenticationDevice.ID, this.computerUid, request);
             }
         }
 
@@ -312,7 +312,7 @@ namespace ELLEDEX.Monitor.Dashboard
                     v._s._s.Port = e.Port;
                     v._s._s.ReadOnly = e.ReadOnly ? ((ushort)1) : ((ushort)0);
                     v._s._s.UseSsl = e.UseSsl ? ((ushort)1) : ((ushort)0);
-                    v._s._s.AccountName = af.kn();
+                    v._s._s.AccountName = AppSettings.DashboardUsername;
                     v._s._s.ConnectionsLimit = e.ConnectionsLimit;
                     v._s._s.TotalConnectionsLimit = e.TotalConnectionsLimit;
                     v._s._s.Title = this.sessionTitle;
@@ -324,7 +324,7 @@ namespace ELLEDEX.Monitor.Dashboard
                         // arguments it stays at the default of 1 set above.
                         v._s._s.DisableCtrlAltDelete = cr.adp(-1496566222).Equals(commandArgs[0]) ? ((ushort)0) : ((ushort)1);
                     }
-                    new cp(v).adb();
+                    new global::RemoteDesktop(v).start();
                     this.CloseWithSuccess();
                 }
             }
@@ -402,7 +402,7 @@ namespace ELLEDEX.Monitor.Dashboard
             if (e.Status != this.agentStatus)
             {
                 this.agentStatus = e.Status;
-                this.progressForm.fp(this.GetStatusText(this.agentStatus));
+                this.progressForm.SetActionText(this.GetStatusText(this.agentStatus));
             }
             // Status 2 means the agent is ready, and the viewer is opened from the settings saved
             // by OnStartAgentCompleted. Any other status sends a new status request at once, so
@@ -419,16 +419,16 @@ namespace ELLEDEX.Monitor.Dashboard
                 v._s._s.Port = this.sessionDetails.Port;
                 v._s._s.ReadOnly = this.sessionDetails.ReadOnly ? ((ushort)1) : ((ushort)0);
                 v._s._s.UseSsl = this.sessionDetails.UseSsl ? ((ushort)1) : ((ushort)0);
-                v._s._s.AccountName = af.kn();
+                v._s._s.AccountName = AppSettings.DashboardUsername;
                 v._s._s.ConnectionsLimit = this.sessionDetails.ConnectionsLimit;
                 v._s._s.TotalConnectionsLimit = this.sessionDetails.TotalConnectionsLimit;
                 v._s._s.Title = this.sessionTitle;
-                v._s._s.UseProxy = af.ami() ? ((ushort)1) : ((ushort)0);
-                v._s._s.UseSystemProxy = af.amn() ? ((ushort)1) : ((ushort)0);
-                v._s._s.ProxyServer = af.kq();
-                v._s._s.ProxyPort = af.amd();
-                v._s._s.ProxyUsername = af.kr();
-                v._s._s.ProxyPassword = af.ks();
+                v._s._s.UseProxy = AppSettings.WebProxyEnabled ? ((ushort)1) : ((ushort)0);
+                v._s._s.UseSystemProxy = !AppSettings.WebProxyEnabled ? ((ushort)1) : ((ushort)0);
+                v._s._s.ProxyServer = AppSettings.WebProxyHost;
+                v._s._s.ProxyPort = AppSettings.WebProxyPort;
+                v._s._s.ProxyUsername = Settings.GetWebProxyUser();
+                v._s._s.ProxyPassword = Settings.GetWebProxyPassword();
                 // SourceServer comes only from the start-agent reply. The subscribe path does not
                 // set it, and it sets no proxy fields either.
                 v.SourceServer = this.sessionDetails.SourceServer;
@@ -437,7 +437,7 @@ namespace ELLEDEX.Monitor.Dashboard
                 {
                     v._s._s.DisableCtrlAltDelete = cr.adp(-1496566222).Equals(commandArgs[0]) ? ((ushort)0) : ((ushort)1);
                 }
-                new cp(v).adb();
+                new global::RemoteDesktop(v).start();
                 this.CloseWithSuccess();
             }
             else
@@ -600,7 +600,7 @@ namespace ELLEDEX.Monitor.Dashboard
         {
             try
             {
-                if (!bj.uy().ValidateTwoStepAuthentication(af.kn(), af.ko(), af.amc(), af.amw(), cr.adp(-1496578131), code, token))
+                if (!Global.MetService.ValidateTwoStepAuthentication(AppSettings.DashboardUsername, AppSettings.DashboardPassword, AppSettings.ApplicationId, AuthenticationDevice.ID, cr.adp(-1496578131), code, token))
                 {
                     return new Exception(cr.adp(-1496565879));
                 }
@@ -652,7 +652,7 @@ namespace ELLEDEX.Monitor.Dashboard
 
         private void ShowProgress(string text)
         {
-            this.progressForm.fp(text);
+            this.progressForm.SetActionText(text);
             this.progressForm.Visible = true;
             Application.DoEvents();
         }
@@ -677,14 +677,14 @@ namespace ELLEDEX.Monitor.Dashboard
                 {
                     this.selectedAgentId = agent.ID;
                     this.ShowProgress(cr.adp(-1496577610));
-                    MobileClient client = bj.uy();
+                    MobileClient client = Global.MetService;
                     if (client == null)
                     {
                         this.ShowError(cr.adp(-1496577088));
                         return false;
                     }
                     client.RequestTwoStepAuthenticationCompleted += new RequestTwoStepAuthenticationCompletedEventHandler(this.OnRequestTwoStepAuthenticationCompleted);
-                    client.RequestTwoStepAuthenticationAsync(af.kn(), af.ko(), af.amc(), af.amw(), cr.adp(-1496578131), cr.adp(-1496578131), cr.adp(-1496575638), Environment.MachineName);
+                    client.RequestTwoStepAuthenticationAsync(AppSettings.DashboardUsername, AppSettings.DashboardPassword, AppSettings.ApplicationId, AuthenticationDevice.ID, cr.adp(-1496578131), cr.adp(-1496578131), cr.adp(-1496575638), Environment.MachineName);
                 }
                 else
                 {
@@ -700,7 +700,7 @@ namespace ELLEDEX.Monitor.Dashboard
 
         private void StartSession(bool resetStartTime)
         {
-            RemoteDesktop desktop = bj.aop();
+            RemoteDesktop desktop = Global.RemoteDesktop;
             if (desktop == null)
             {
                 this.ShowError(cr.adp(-1496577088));
@@ -719,14 +719,14 @@ namespace ELLEDEX.Monitor.Dashboard
                     // Reset so that the first status reply always differs from the stored value
                     // and shows its text.
                     this.agentStatus = 0;
-                    // A handler is added to the client returned by bj.aop() on every call. If that
-                    // object is shared, earlier handlers stay attached and run again on later
+                    // A handler is added to the client Global.RemoteDesktop on every call. That
+                    // object is shared, so earlier handlers stay attached and run again on later
                     // completions.
                     desktop.StartAgentCompleted += new StartAgentCompletedEventHandler(this.OnStartAgentCompleted);
-                    desktop.StartAgentAsync(af.kn(), af.ko(), this.computerUid, af.amc(), af.amw(), new WSRemoteDesktop.RDStartAgentRequest
+                    desktop.StartAgentAsync(AppSettings.DashboardUsername, AppSettings.DashboardPassword, this.computerUid, AppSettings.ApplicationId, AuthenticationDevice.ID, new WSRemoteDesktop.RDStartAgentRequest
                     {
                         AgentId = this.selectedAgentId,
-                        ClientId = af.kk,
+                        ClientId = AuthenticationDevice.ID,
                         ClientLibsVersionCode = this.clientLibVersion,
                         ClientAppVersionCode = 2
                     });
@@ -734,10 +734,10 @@ namespace ELLEDEX.Monitor.Dashboard
                 else
                 {
                     desktop.SubscribeClientCompleted += new SubscribeClientCompletedEventHandler(this.OnSubscribeClientCompleted);
-                    desktop.SubscribeClientAsync(af.kn(), af.ko(), this.computerUid, af.amc(), af.amw(), new WSRemoteDesktop.RDSubscriptionRequest
+                    desktop.SubscribeClientAsync(AppSettings.DashboardUsername, AppSettings.DashboardPassword, this.computerUid, AppSettings.ApplicationId, AuthenticationDevice.ID, new WSRemoteDesktop.RDSubscriptionRequest
                     {
                         AgentId = this.selectedAgentId,
-                        ClientId = af.kk,
+                        ClientId = AuthenticationDevice.ID,
                         ClientVersionCode = this.clientLibVersion
                     });
                 }
@@ -791,7 +791,7 @@ namespace ELLEDEX.Monitor.Dashboard
 
         private void RequestAgentStatus()
         {
-            RemoteDesktop desktop = bj.aop();
+            RemoteDesktop desktop = Global.RemoteDesktop;
             if (desktop == null)
             {
                 this.ShowError(cr.adp(-1496577088));
@@ -799,10 +799,10 @@ namespace ELLEDEX.Monitor.Dashboard
             else
             {
                 desktop.GetAgentStatusCompleted += new GetAgentStatusCompletedEventHandler(this.OnGetAgentStatusCompleted);
-                desktop.GetAgentStatusAsync(af.kn(), af.ko(), this.computerUid, af.amc(), af.amw(), new WSRemoteDesktop.RDGetAgentStatusRequest
+                desktop.GetAgentStatusAsync(AppSettings.DashboardUsername, AppSettings.DashboardPassword, this.computerUid, AppSettings.ApplicationId, AuthenticationDevice.ID, new WSRemoteDesktop.RDGetAgentStatusRequest
                 {
                     AgentId = this.selectedAgentId,
-                    ClientId = af.kk,
+                    ClientId = AuthenticationDevice.ID,
                     SessionId = this.sessionDetails.Identifier
                 });
             }
@@ -823,7 +823,7 @@ namespace ELLEDEX.Monitor.Dashboard
             this.clientLibVersion = -1;
             try
             {
-                this.clientLibVersion = cp.apr();
+                this.clientLibVersion = global::RemoteDesktop.get_pcmrdp_client_version();
             }
             catch (DllNotFoundException)
             {
@@ -836,7 +836,7 @@ namespace ELLEDEX.Monitor.Dashboard
             }
             catch (Exception exception)
             {
-                an.nc(exception.ToString(), cr.adp(-1496577130));
+                Debug.Write(exception.ToString(), cr.adp(-1496577130));
                 this.ShowError(cr.adp(-1496565817));
             }
             if (this.clientLibVersion > -1)
