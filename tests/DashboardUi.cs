@@ -58,6 +58,7 @@ namespace ELLEDEX.Tests
 			AppSettings.UsePageCriteriaAlarmsOnly = false;
 			AppSettings.BurnguardEnabled = false;
 			AppSettings.EnableCombinedTimeClock = true;
+			AppSettings.PageInterval = 20;
 			_timer.Tick += delegate { AnswerOpenDialogs(); };
 			_timer.Start();
 		}
@@ -77,7 +78,12 @@ namespace ELLEDEX.Tests
 
 		public void Answer<T>(Action<T> answer) where T : Form
 		{
-			_answers.Add(new KeyValuePair<Func<Form, bool>, Action<Form>>(f => f is T, f => answer((T)f)));
+			Answer<T>(f => true, answer);
+		}
+
+		public void Answer<T>(Func<T, bool> which, Action<T> answer) where T : Form
+		{
+			_answers.Add(new KeyValuePair<Func<Form, bool>, Action<Form>>(f => f is T && which((T)f), f => answer((T)f)));
 		}
 
 		/// <summary>
@@ -113,18 +119,29 @@ namespace ELLEDEX.Tests
 				Action<Form> answer = _answers[i].Value;
 				_answers.RemoveAt(i);
 				_answered.Add(open);
-				answer(open);
+				// answered after this tick, so that the timer also answers the dialogs it opens
+				open.BeginInvoke(new Action(() => answer(open)));
 				return;
 			}
 		}
 
-		public static void Pump()
+		public static void Pump(int milliseconds = 200)
 		{
-			for (int i = 0; i < 20; i++)
+			PumpUntil(() => false, milliseconds);
+		}
+
+		/// <summary>
+		/// Runs the window's messages until the condition holds, or for the time at the most.
+		/// </summary>
+		public static bool PumpUntil(Func<bool> condition, int milliseconds)
+		{
+			DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+			while (DateTime.Now < end && !condition())
 			{
 				Application.DoEvents();
 				System.Threading.Thread.Sleep(10);
 			}
+			return condition();
 		}
 
 		public static IEnumerable<Control> Descendants(Control root)

@@ -14,7 +14,7 @@ namespace SystemMonitorClient
         public const string StatusBarStringNoIssues = "No issues";
         public const string StatusBarStringCritical = "CRITICAL: ";
         public const string StatusBarStringWarning = "WARNING: ";
-        public const string StatusBarStringSeperator = "   |   ";
+        public const string StatusBarStringSeperator = "   -   ";
         public const string StatusBarStringComputers = "Computers online: ";
         public const string StatusBarStringOffline = "   Offline: ";
         public const string StatusBarStringUsers = "   Users: ";
