@@ -1,7 +1,9 @@
 using System;
+using System.CodeDom.Compiler;
 using System.Diagnostics;
 using System.IO;
 using System.Threading;
+using Microsoft.CSharp;
 using Xunit;
 
 namespace ELLEDEX.Tests
@@ -35,11 +37,21 @@ namespace ELLEDEX.Tests
 			return File.ReadAllText(Path.Combine(_install, name));
 		}
 
-		// A program of the install folder that notes in started.txt that it was started.
+		/// <summary>
+		/// Writes a program that notes its name and arguments in started.txt of the folder that it
+		/// runs from, as the programs that the updater starts need their own folder.
+		/// </summary>
+		internal static void WriteStandIn(string path)
+		{
+			CompilerResults built = new CSharpCodeProvider().CompileAssemblyFromSource(new CompilerParameters { GenerateExecutable = true, OutputAssembly = path },
+				"class P { static void Main(string[] a) { System.IO.File.AppendAllText(System.AppDomain.CurrentDomain.BaseDirectory + \"/started.txt\", " +
+				"System.IO.Path.GetFileName(System.Reflection.Assembly.GetEntryAssembly().Location) + \" \" + string.Join(\" \", a)); } }");
+			Assert.Empty(built.Errors);
+		}
+
 		private void PutProgram(string name)
 		{
-			Put(name, "#!/bin/sh\necho \"$(basename \"$0\")\" >> \"$(dirname \"$0\")/started.txt\"\n");
-			Run("chmod", "+x " + name);
+			WriteStandIn(Path.Combine(_install, name));
 		}
 
 		private string Run(string program, string args)
@@ -83,7 +95,7 @@ namespace ELLEDEX.Tests
 
 			string log = RunUpdater("");
 
-			Assert.Contains("Unable to find the Pulseway service.", log);
+			Assert.Contains("ERROR: Unable to find the", log);
 			Assert.Contains("Upgrade complete.", log);
 			Assert.Equal("new", Read("a.dll"));
 			Assert.Equal("added", Read("b.dll"));

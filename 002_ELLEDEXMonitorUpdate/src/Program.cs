@@ -858,8 +858,8 @@ namespace ELLEDEX.Monitor.Update
             get
             {
                 string path = Path.GetDirectoryName(new Uri(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath);
-                // The trailing backslash lets callers append file and folder names directly.
-                if (!path.EndsWith("\\")) path = path + "\\";
+                // The trailing separator (the platform's own) lets callers append file and folder names directly.
+                if (!path.EndsWith(Path.DirectorySeparatorChar.ToString())) path = path + Path.DirectorySeparatorChar;
                 return path;
             }
         }

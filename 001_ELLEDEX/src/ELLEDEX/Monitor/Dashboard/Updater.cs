@@ -22,9 +22,9 @@ namespace ELLEDEX.Monitor.Dashboard
 		private string GetAppFolder()
 		{
 			string folder = Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath);
-			if (!folder.EndsWith("\\"))
+			if (!folder.EndsWith(Path.DirectorySeparatorChar.ToString()))
 			{
-				folder += "\\";
+				folder += Path.DirectorySeparatorChar;
 			}
 			return folder;
 		}
@@ -119,9 +119,9 @@ namespace ELLEDEX.Monitor.Dashboard
 		private static void EnsureEntriesInside(ZipFile zip, string folder)
 		{
 			string root = Path.GetFullPath(folder);
-			if (!root.EndsWith("\\"))
+			if (!root.EndsWith(Path.DirectorySeparatorChar.ToString()))
 			{
-				root += "\\";
+				root += Path.DirectorySeparatorChar;
 			}
 			foreach (ZipEntry entry in zip)
 			{
