@@ -187,10 +187,18 @@ namespace ELLEDEX.Tests
 		/// </summary>
 		public void Receive(DashboardInfo info)
 		{
-			object args = Activator.CreateInstance(typeof(GetDashboardInfoCompletedEventArgs), BindingFlags.Instance | BindingFlags.NonPublic, null,
-				new object[] { new object[] { info }, null, false, null }, null);
-			typeof(Form1).GetMethod("CS_GetDashboardInfoCompleted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Form, new[] { null, args });
+			Complete<GetDashboardInfoCompletedEventArgs>("CS_GetDashboardInfoCompleted", info);
 			Pump();
+		}
+
+		/// <summary>
+		/// Hands a service call's result to the main window's completion handler of that call.
+		/// </summary>
+		public void Complete<TArgs>(string handler, object result)
+		{
+			object args = Activator.CreateInstance(typeof(TArgs), BindingFlags.Instance | BindingFlags.NonPublic, null,
+				new object[] { new object[] { result }, null, false, null }, null);
+			typeof(Form1).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Form, new[] { null, args });
 		}
 
 		public static ComputerInformation Computer(string id, string group, bool online)

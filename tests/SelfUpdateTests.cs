@@ -1,11 +1,9 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using System.Reflection;
 using ELLEDEX.Monitor.Dashboard.WebService;
 using ELLEDEX.Monitor.Update;
 using Ionic.Zip;
-using SystemMonitorClient;
 using Xunit;
 
 namespace ELLEDEX.Tests
@@ -80,9 +78,7 @@ namespace ELLEDEX.Tests
 				ui.Start();
 				// the check at start makes the updater before it stops at the service's address
 				Assert.True(DashboardUi.PumpUntil(() => ui.Field<object>("mServiceUpdate") != null, 5000));
-				object args = Activator.CreateInstance(typeof(CheckForDashboardUpdateCompletedEventArgs), BindingFlags.Instance | BindingFlags.NonPublic, null,
-					new object[] { new object[] { info }, null, false, null }, null);
-				typeof(Form1).GetMethod("CS_CheckForDashboardUpdateCompleted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ui.Form, new[] { null, args });
+				ui.Complete<CheckForDashboardUpdateCompletedEventArgs>("CS_CheckForDashboardUpdateCompleted", info);
 			}
 		}
 	}
