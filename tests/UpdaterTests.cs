@@ -76,9 +76,14 @@ namespace ELLEDEX.Tests
 
 		private string WaitForStarted()
 		{
-			string started = Path.Combine(_install, "started.txt");
-			for (int i = 0; i < 100 && !File.Exists(started); i++) Thread.Sleep(100);
-			return File.Exists(started) ? File.ReadAllText(started).Trim() : "";
+			// the program may have made the file and not yet written it
+			string started = Path.Combine(_install, "started.txt"), text = "";
+			for (int i = 0; i < 100 && text == ""; i++)
+			{
+				Thread.Sleep(100);
+				text = File.Exists(started) ? File.ReadAllText(started).Trim() : "";
+			}
+			return text;
 		}
 
 		private static Process Sleeper()
