@@ -61,9 +61,7 @@ namespace ELLEDEX.Tests
 			{
 				AppDomain.Unload(dashboard);
 			}
-			string started = Path.Combine(install, "started.txt");
-			Assert.True(DashboardUi.PumpUntil(() => File.Exists(started) && File.ReadAllText(started) != "", 20000), File.ReadAllText(Path.Combine(install, "update.log")));
-			Assert.Equal("updater.exe " + Process.GetCurrentProcess().Id, File.ReadAllText(started));
+			Assert.Equal("updater.exe " + Process.GetCurrentProcess().Id, UpdaterTests.WaitForStarted(install));
 			Assert.Equal("new notes", File.ReadAllText(Path.Combine(install, "updates", "notes.txt")));
 			Assert.Equal("new a", File.ReadAllText(Path.Combine(install, "updates", "a.dll")));
 			Assert.Equal(2, Directory.GetFiles(Path.Combine(install, "updates")).Length);

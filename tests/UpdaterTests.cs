@@ -74,10 +74,11 @@ namespace ELLEDEX.Tests
 			return Run("mono", "updater.exe " + args);
 		}
 
-		private string WaitForStarted()
+		/// <summary>What the stand-in started from the folder noted, once it has written it.</summary>
+		internal static string WaitForStarted(string folder)
 		{
 			// the program may have made the file and not yet written it
-			string started = Path.Combine(_install, "started.txt"), text = "";
+			string started = Path.Combine(folder, "started.txt"), text = "";
 			for (int i = 0; i < 100 && text == ""; i++)
 			{
 				Thread.Sleep(100);
@@ -123,7 +124,7 @@ namespace ELLEDEX.Tests
 				Assert.True(running.WaitForExit(5000));
 				Assert.Contains(outcome, log);
 				Assert.Equal("new", Read("a.dll"));
-				Assert.Equal(program, WaitForStarted());
+				Assert.Equal(program, WaitForStarted(_install));
 				Assert.False(Directory.Exists(Path.Combine(_install, "updates")));
 			}
 		}
@@ -137,7 +138,7 @@ namespace ELLEDEX.Tests
 
 			RunUpdater(option);
 
-			Assert.Equal(program, WaitForStarted());
+			Assert.Equal(program, WaitForStarted(_install));
 		}
 
 		[Fact]
