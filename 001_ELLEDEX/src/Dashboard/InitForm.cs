@@ -55,9 +55,9 @@ namespace Dashboard
 			if (cancelled)
 			{
 				MessageBox.Show(string.Format("Cannot display {0}.", mSmt.Name));
-				// Goes through the cancel button so that every exit path ends in Close and the
+				// Goes through closeWhenReady so that every exit path ends in Close and the
 				// navigator cleanup.
-				btnCancel.PerformClick();
+				closeWhenReady();
 			}
 			else
 			{
@@ -101,6 +101,17 @@ namespace Dashboard
 			Close();
 		}
 
+		private void closeWhenReady()
+		{
+			// Without a window handle Close only disposes the form, so closing waits until it is shown.
+			if (IsHandleCreated)
+			{
+				Close();
+				return;
+			}
+			Shown += delegate { Close(); };
+		}
+
 
 		private void onModuleUpdateError(ServerModuleType smt, Exception ex)
 		{
@@ -127,7 +138,7 @@ namespace Dashboard
 					// Leaves the form open; the update process is expected to take over.
 					return;
 				}
-				btnCancel.PerformClick();
+				closeWhenReady();
 				return;
 			}
 			var errorLogFile = mNav.GetErrorLogFileForServerModuleType(mSmt);
@@ -138,7 +149,7 @@ namespace Dashboard
 			}
 
 			MessageBox.Show(message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-			btnCancel.PerformClick();
+			closeWhenReady();
 		}
 
 		private void onModuleUpdateProgress(string message, int progress)
@@ -175,7 +186,7 @@ namespace Dashboard
 				this.Invoke(new Action(Close));
 				return;
 			}
-			Close();
+			closeWhenReady();
 		}
 
 		protected override void Dispose(bool disposing)
