@@ -249,6 +249,8 @@ namespace SystemMonitorClient
         private void ShowComputerAlerts(ComputerMonitorControl computer)
         {
             // mDIFiltered could be null if tiles are clicked right after logout.
+            if (mDIFiltered == null)
+                return;
             ComputerAlertsForm form = new ComputerAlertsForm(computer, mDIFiltered.Notifications);
             form.ShowDialog();
         }
