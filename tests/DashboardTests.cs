@@ -346,6 +346,37 @@ namespace ELLEDEX.Tests
 		}
 
 		[Fact]
+		public void ViewFilter_ExcludedGroupLosesItsAlertsAndARefreshKeepsThePage()
+		{
+			using (DashboardUi ui = new DashboardUi())
+			{
+				AppSettings.UseScopeCgExcludeFilter = true;
+				AppSettings.ScopeCgExcludeFilter = "lab";
+				ui.Start();
+				Func<DashboardInfo> refresh = () =>
+				{
+					DashboardInfo info = Info(Enumerable.Range(1, 20).Select(i => DashboardUi.Computer("c" + i.ToString("00"), "g", true))
+						.Concat(new[] { DashboardUi.Computer("l1", "lab", true) }).ToArray());
+					info.Notifications = new[]
+					{
+						DashboardUi.Alert(1, "c01", NotificationPriority.ELAVATED, "cpu high"),
+						DashboardUi.Alert(2, "l1", NotificationPriority.CRITICAL, "disk full")
+					};
+					return info;
+				};
+				ui.Receive(refresh());
+				Assert.Equal(new[] { 1 }, ((DashboardInfo)ui.Field<DashboardInfo>("mDIFiltered")).Notifications.Select(n => n.Id));
+
+				ui.Field<Button>("toolbarButtonNextPage").PerformClick();
+				ui.Receive(refresh());
+				Assert.Equal("Page 2 of 2", ui.Field<Label>("pageIndicatorLabel").Text);
+				// the hidden computer's known alert is no new alert: no sound, no balloon
+				Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f.GetType().Name == "BalloonWindow"
+					&& (string)f.GetType().GetField("text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f) == "1 Warning Alert(s)");
+			}
+		}
+
+		[Fact]
 		public void TileClick_OpensThatComputersAlerts()
 		{
 			using (DashboardUi ui = new DashboardUi())

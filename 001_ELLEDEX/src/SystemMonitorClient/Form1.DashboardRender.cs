@@ -53,8 +53,8 @@ namespace SystemMonitorClient
                 needsScreenUpdate = DoNewNotificationsExist(e);
                 if (AppSettings.EnableAutoNotifiedSoundChange)
                 {
-                    // Compares against the old mDIFiltered, so it must run before DoSort replaces
-                    // it.
+                    // Compares against the last refresh's alerts, so it must run before
+                    // SaveLastCommunicationException replaces them.
                     if (DoPlayableNotificationsExist(e, NotificationPriority.CRITICAL))
                     {
                         needsSound = true;
@@ -184,15 +184,15 @@ namespace SystemMonitorClient
         }
 
         /// <summary>
-        /// True if e holds an alert of priority p whose id is not in the current filtered list;
-        /// with no current list, any such alert counts.
+        /// True if e holds an alert of priority p whose id is not in the last refresh's alerts;
+        /// with no earlier list, any such alert counts.
         /// </summary>
         private bool DoPlayableNotificationsExist(DashboardInfo e, NotificationPriority p)
         {
             if (e == null || e.Notifications == null)
                 return false;
 
-            if (mDIFiltered == null || mDIFiltered.Notifications == null)
+            if (mDILastCompare == null || mDILastCompare.Notifications == null)
             {
                 lock (e.Notifications.SyncRoot)
                 {
@@ -218,9 +218,9 @@ namespace SystemMonitorClient
                         // Final chance to see if this notification is already known
                         bool found = false;
 
-                        lock (mDIFiltered.Notifications.SyncRoot)
+                        lock (mDILastCompare.Notifications.SyncRoot)
                         {
-                            foreach (Notification nj in mDIFiltered.Notifications)
+                            foreach (Notification nj in mDILastCompare.Notifications)
                             {
                                 if (nj == null)
                                     continue;
@@ -319,7 +319,7 @@ namespace SystemMonitorClient
         }
 
         /// <summary>
-        /// Keeps only the non-null computer list of the new data; alerts are not kept.
+        /// Keeps the non-null computer list and the alerts of the new data.
         /// </summary>
         private void SaveLastCommunicationException(DashboardInfo di)
         {
@@ -348,6 +348,7 @@ namespace SystemMonitorClient
                         mDILastCompare.Computers = lci.ToArray();
                     }
                 }
+                mDILastCompare.Notifications = di.Notifications;
             }
         }
 
@@ -362,12 +363,12 @@ namespace SystemMonitorClient
             if (e == null)
                 return e;
 
-            // Identifiers are taken before filtering, so a computer hidden by a filter also sets
-            // the flag.
+            // Identifiers are taken from the previous filtered list, so only a change in the
+            // shown computers sets the flag.
             List<string> previousIdentifiers = new List<string>();
-            if (e.Computers != null)
+            if (mDIFiltered != null && mDIFiltered.Computers != null)
             {
-                foreach (ComputerInformation ci in e.Computers)
+                foreach (ComputerInformation ci in mDIFiltered.Computers)
                 {
                     if (ci != null && !previousIdentifiers.Contains(ci.Identifier))
                     {
@@ -618,17 +619,17 @@ namespace SystemMonitorClient
                     // filter also drop out.
                     try
                     {
-                        if (AppSettings.UseScopeCgIncludeFilter)
+                        if (AppSettings.UseScopeCgIncludeFilter || AppSettings.UseScopeCgExcludeFilter || AppSettings.UsePageCriteriaOnlineOnly || AppSettings.UsePageCriteriaAlarmsOnly)
                         {
-                            string[] cgIncludes = AppSettings.ScopeCgIncludeFilter.ToLower().Split(',');
-                            if (cgIncludes.Length > 0)
+                            string[] cgIncludes = AppSettings.UseScopeCgIncludeFilter ? AppSettings.ScopeCgIncludeFilter.ToLower().Split(',') : new string[0];
+                            if (cgIncludes.Length > 0 || !AppSettings.UseScopeCgIncludeFilter)
                             {
                                 List<Notification> newList = new List<Notification>();
                                 lock (e.Notifications.SyncRoot)
                                 {
                                     foreach (Notification ni in e.Notifications)
                                     {
-                                        bool match = false;
+                                        bool match = !AppSettings.UseScopeCgIncludeFilter;
                                         ComputerInformation c = this.GetComputerForNotification(e.Computers, ni.ComputerIdentifier);
                                         if (c != null)
                                         {
@@ -671,8 +672,8 @@ namespace SystemMonitorClient
 
             if (e.Computers != null)
             {
-                // With filters on, the count often differs from the earlier list, so the flag is
-                // set and pages rebuild on every refresh.
+                // A count that differs from the earlier shown list sets the flag and the pages
+                // rebuild.
                 if (e.Computers.Length != previousIdentifiers.Count)
                 {
                     flagHasNewAlarms = true;
