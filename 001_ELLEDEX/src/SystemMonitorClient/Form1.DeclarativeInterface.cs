@@ -88,6 +88,12 @@ namespace SystemMonitorClient
         /// <param name="e">The <see cref="CheckForDashboardUpdateCompletedEventArgs"/> instance containing the event data.</param>
         private void CS_CheckForDashboardUpdateCompleted(object sender, CheckForDashboardUpdateCompletedEventArgs e)
         {
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new Action<object, CheckForDashboardUpdateCompletedEventArgs>(CS_CheckForDashboardUpdateCompleted), sender, e);
+                return;
+            }
+
             mCheckingForUpdates = false;
 
             // A non-null result is taken to mean an update is available and is installed right
