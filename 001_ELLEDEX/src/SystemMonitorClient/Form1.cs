@@ -197,6 +197,7 @@ namespace SystemMonitorClient
             BroadCastDashboardUIRefreshed newHandler;
             do
             {
+                handler = BroadCastDashboardUIRefreshedEvent;
                 newHandler = (BroadCastDashboardUIRefreshed)Delegate.Combine(handler, s);
             } while (System.Threading.Interlocked.CompareExchange<BroadCastDashboardUIRefreshed>(ref BroadCastDashboardUIRefreshedEvent, newHandler, handler) != handler);
         }
@@ -211,6 +212,7 @@ namespace SystemMonitorClient
 
             do
             {
+                handler = BroadCastDashboardUIRefreshedEvent;
                 nextHandler = (BroadCastDashboardUIRefreshed)Delegate.Remove(handler, s);
             } while (System.Threading.Interlocked.CompareExchange<BroadCastDashboardUIRefreshed>(ref BroadCastDashboardUIRefreshedEvent, nextHandler, handler) != handler);
         }
