@@ -54,11 +54,11 @@ namespace ELLEDEX.Tests
 			WriteStandIn(Path.Combine(_install, name));
 		}
 
-		private string Run(string program, string args)
+		private string Run(string program, string args, string workingDirectory = null)
 		{
 			ProcessStartInfo info = new ProcessStartInfo(program, args)
 			{
-				WorkingDirectory = _install,
+				WorkingDirectory = workingDirectory ?? _install,
 				UseShellExecute = false
 			};
 			info.EnvironmentVariables["MONO_IOMAP"] = "all";
@@ -69,9 +69,10 @@ namespace ELLEDEX.Tests
 			return File.Exists(Path.Combine(_install, "update.log")) ? Read("update.log") : "";
 		}
 
-		private string RunUpdater(string args)
+		private string RunUpdater(string args, bool fromElsewhere = false)
 		{
-			return Run("mono", "updater.exe " + args);
+			return fromElsewhere ? Run("mono", "\"" + Path.Combine(_install, "updater.exe") + "\" " + args, Path.GetTempPath())
+				: Run("mono", "updater.exe " + args);
 		}
 
 		/// <summary>What the stand-in started from the folder noted, once it has written it.</summary>
@@ -130,13 +131,14 @@ namespace ELLEDEX.Tests
 		}
 
 		[Theory]
-		[InlineData("-a2", "Dashboard.exe")]
-		[InlineData("-a3", "RemoteDesktop.exe")]
-		public void RestartOption_StartsTheProgramAgain(string option, string program)
+		[InlineData("-a2", "Dashboard.exe", false)]
+		[InlineData("-a3", "RemoteDesktop.exe", false)]
+		[InlineData("-a2", "Dashboard.exe", true)]
+		public void RestartOption_StartsTheProgramAgain(string option, string program, bool fromElsewhere)
 		{
 			PutProgram(program);
 
-			RunUpdater(option);
+			RunUpdater(option, fromElsewhere);
 
 			Assert.Equal(program, WaitForStarted(_install));
 		}

@@ -834,10 +834,9 @@ namespace ELLEDEX.Monitor.Update
                     catch { }
                 }
 
-                // This is a relative name resolved through shell execute and the current
-                // directory, not StartPath. If the working directory is elsewhere, the start can
-                // fail silently.
-                ProcessStartInfo info = new ProcessStartInfo ( fileName + ".exe" );
+                // The application is started by its full path in the install folder, independent
+                // of the current directory.
+                ProcessStartInfo info = new ProcessStartInfo ( StartPath + fileName + ".exe" );
                 info.UseShellExecute = true;
                 System.Diagnostics.Process.Start ( info );
             }
