@@ -98,10 +98,10 @@ namespace ELLEDEX.Monitor.Dashboard
 				ListViewItem lvItem = this.lvNotifications.Items.Add(n.DateTime.ToString(),
 					this.GetIconIndex(n));
 				ComputerInformation ci = this.GetCIInformation(cis, n.ComputerIdentifier);
-				lvItem.SubItems.Add(ci == null ? Den.UNKNOWN : string.IsNullOrWhiteSpace(ci.Name) ?
-					Den.UNNAMED : ci.Name);
-				lvItem.SubItems.Add(ci == null ? Den.UNKNOWN : string.IsNullOrWhiteSpace(ci.Group) ?
-					Den.NO_GROUP : ci.Group);
+				lvItem.SubItems.Add(ci == null ? NotificationTexts.UNKNOWN : string.IsNullOrWhiteSpace(ci.Name) ?
+					NotificationTexts.UNNAMED : ci.Name);
+				lvItem.SubItems.Add(ci == null ? NotificationTexts.UNKNOWN : string.IsNullOrWhiteSpace(ci.Group) ?
+					NotificationTexts.NO_GROUP : ci.Group);
 				lvItem.SubItems.Add(n.Message);
 				lvItem.Tag = new NListViewItemTag(n, ci);
 				if (n.Id == this._showId)
@@ -261,7 +261,7 @@ namespace ELLEDEX.Monitor.Dashboard
 					string ciname, cigroup;
 					if (tag.CI == null)
 					{
-						ciname = cigroup = Den.UNKNOWN;
+						ciname = cigroup = NotificationTexts.UNKNOWN;
 					}
 					else
 					{
@@ -274,15 +274,15 @@ namespace ELLEDEX.Monitor.Dashboard
 			try
 			{
 				SaveFileDialog sfd = new SaveFileDialog();
-				string fileName = sfd.ShowDialog(Den.EXPORT_FILEEXT);
+				string fileName = sfd.ShowDialog(NotificationTexts.EXPORT_FILEEXT);
 				if (string.IsNullOrWhiteSpace(fileName)) return;
 				ELLEDEX.Monitor.Types.CSVExportUtils.Export(items, fileName);
-				MessageBox.Show(string.Format(Den.EXPORT_RESULT_OK, items.Count, fileName), Den.EXPORT_RESULT_OK_TITLE,
+				MessageBox.Show(string.Format(NotificationTexts.EXPORT_RESULT_OK, items.Count, fileName), NotificationTexts.EXPORT_RESULT_OK_TITLE,
 					MessageBoxButtons.OK, MessageBoxIcon.Information);
 			}
 			catch (Exception ex)
 			{
-				MessageBox.Show(ex.Message, Den.EXPORT_RESULT_FAILED_TITLE, MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(ex.Message, NotificationTexts.EXPORT_RESULT_FAILED_TITLE, MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 

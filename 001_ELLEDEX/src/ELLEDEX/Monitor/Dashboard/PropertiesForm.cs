@@ -66,8 +66,8 @@ namespace ELLEDEX.Monitor.Dashboard
 			string computer = this._current.ComputerIdentifier;
 			if (this._ci != null && this._ci.Identifier == this._current.ComputerIdentifier)
 			{
-				computer = (string.IsNullOrWhiteSpace(this._ci.Name) ? Den.UNNAMED : this._ci.Name) + " (" +
-					(string.IsNullOrWhiteSpace(this._ci.Group) ? Den.NO_GROUP : this._ci.Group) + ")";
+				computer = (string.IsNullOrWhiteSpace(this._ci.Name) ? NotificationTexts.UNNAMED : this._ci.Name) + " (" +
+					(string.IsNullOrWhiteSpace(this._ci.Group) ? NotificationTexts.NO_GROUP : this._ci.Group) + ")";
 			}
 			this.tbProperties.Text = "Timestamp: " + this._current.DateTime + Environment.NewLine +
 				"Priority: " + this._current.Priority + Environment.NewLine +

@@ -3,7 +3,7 @@ namespace ELLEDEX.Monitor.Dashboard
 	/// <summary>
 	/// Texts of the notifications window.
 	/// </summary>
-	internal static class Den
+	internal static class NotificationTexts
 	{
 		public const string UNKNOWN = "(unknown)";
 		public const string UNNAMED = "(unnamed)";

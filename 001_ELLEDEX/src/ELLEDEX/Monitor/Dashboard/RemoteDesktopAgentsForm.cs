@@ -12,7 +12,7 @@ namespace ELLEDEX.Monitor.Dashboard
     using System.Windows.Forms;
     using SystemMonitorClient;
 
-    public sealed class ad : Form
+    public sealed class RemoteDesktopAgentsForm : Form
     {
         private string computerUid;
         private string sessionTitle;
@@ -56,7 +56,7 @@ namespace ELLEDEX.Monitor.Dashboard
         private TextBox filterTextBox;
         private WSRemoteDesktop.RDSessionDetails sessionDetails;
 
-        public ad(string computerUid, string title)
+        public RemoteDesktopAgentsForm(string computerUid, string title)
         {
             this.InitializeComponent();
             this.computerUid = computerUid;
@@ -213,7 +213,7 @@ namespace ELLEDEX.Monitor.Dashboard
                         }
                         return;
                     }
-                    this.PopulateAgents(null, az.pe(args.Result.ErrorCode, args.Result.ErrorMessage));
+                    this.PopulateAgents(null, RemoteDesktopErrors.Describe(args.Result.ErrorCode, args.Result.ErrorMessage));
                 }
                 else
                 {
@@ -466,7 +466,7 @@ namespace ELLEDEX.Monitor.Dashboard
                 }
                 else if (args.Result.ErrorCode != 0)
                 {
-                    this.ShowError(az.pe(args.Result.ErrorCode, args.Result.ErrorMessage));
+                    this.ShowError(RemoteDesktopErrors.Describe(args.Result.ErrorCode, args.Result.ErrorMessage));
                 }
                 else
                 {
@@ -497,7 +497,7 @@ namespace ELLEDEX.Monitor.Dashboard
                 }
                 else if (args.Result.ErrorCode != 0)
                 {
-                    this.ShowError(az.pe(args.Result.ErrorCode, args.Result.ErrorMessage));
+                    this.ShowError(RemoteDesktopErrors.Describe(args.Result.ErrorCode, args.Result.ErrorMessage));
                 }
                 else
                 {
@@ -872,7 +872,7 @@ namespace ELLEDEX.Monitor.Dashboard
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            ComponentResourceManager manager = new ComponentResourceManager(typeof(ad));
+            ComponentResourceManager manager = new ComponentResourceManager(typeof(RemoteDesktopAgentsForm));
             this.agentsListView = new ListView();
             this.nameColumnHeader = new ColumnHeader();
             this.consoleColumnHeader = new ColumnHeader();

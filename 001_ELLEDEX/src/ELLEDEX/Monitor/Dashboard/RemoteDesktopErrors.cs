@@ -5,13 +5,13 @@ namespace ELLEDEX.Monitor.Dashboard
 	/// <summary>
 	/// The texts of the remote-desktop service's errors.
 	/// </summary>
-	internal static class az
+	internal static class RemoteDesktopErrors
 	{
 		/// <summary>
 		/// The text shown for an error code of the remote-desktop service: a plain message for each
 		/// known code, the service's own message for a custom or unknown one.
 		/// </summary>
-		internal static string pe(int code, string message)
+		internal static string Describe(int code, string message)
 		{
 			switch ((RDErrorType)code)
 			{
