@@ -46,15 +46,14 @@ namespace SystemMonitorClient
 
             // Comparisons need earlier data, so the first load after start or logout plays no
             // sound.
-            if (!mInternalColor)
+            if (!mFirstLoad)
             {
-                // Must run before SaveLastCommunicationException, which overwrites the snapshot it
-                // compares against.
-                needsScreenUpdate = DoNewNotificationsExist(e);
+                // Must run before SaveLastCompare, which overwrites the snapshot it compares against.
+                needsScreenUpdate = DoComputersChanged(e);
                 if (AppSettings.EnableAutoNotifiedSoundChange)
                 {
-                    // Compares against the last refresh's alerts, so it must run before
-                    // SaveLastCommunicationException replaces them.
+                    // Compares against the last refresh's alerts, so it must run before SaveLastCompare
+                    // replaces them.
                     if (DoPlayableNotificationsExist(e, NotificationPriority.CRITICAL))
                     {
                         needsSound = true;
@@ -68,16 +67,16 @@ namespace SystemMonitorClient
                 }
             }
 
-            SaveLastCommunicationException(e);
+            SaveLastCompare(e);
 
-            bool hasNewNotifications = false;
-            this.mDIFiltered = DoSort(e, ref hasNewNotifications);
+            bool shownComputersChanged = false;
+            this.mDIFiltered = DoSort(e, ref shownComputersChanged);
 
             // Converts in place; since the service sends new objects on each refresh, each time is
             // converted once.
             DoConvertNotificationTimes();
 
-            if (mInternalColor == false)
+            if (mFirstLoad == false)
             {
                 if (needsSound && AppSettings.EnableAutoNotifiedNotify)
                 {
@@ -111,9 +110,9 @@ namespace SystemMonitorClient
 
             // Any change in the computer set rebuilds all pages; otherwise only tile data is
             // refreshed.
-            if (mInternalColor || needsScreenUpdate || forceRefresh || hasNewNotifications)
+            if (mFirstLoad || needsScreenUpdate || forceRefresh || shownComputersChanged)
             {
-                mInternalColor = false;
+                mFirstLoad = false;
                 DoRefreshPageContainer();
                 DoGotoFirstPage();
             }
@@ -245,7 +244,7 @@ namespace SystemMonitorClient
         /// True when computers were added, removed or changed group since the last snapshot; null
         /// on one side only counts as a change.
         /// </summary>
-        private bool DoNewNotificationsExist(DashboardInfo e)
+        private bool DoComputersChanged(DashboardInfo e)
         {
             if (mDILastCompare == null && e != null)
                 return true; // indeed there are new notifications
@@ -321,7 +320,7 @@ namespace SystemMonitorClient
         /// <summary>
         /// Keeps the non-null computer list and the alerts of the new data.
         /// </summary>
-        private void SaveLastCommunicationException(DashboardInfo di)
+        private void SaveLastCompare(DashboardInfo di)
         {
             if (di == null)
             {
@@ -354,12 +353,12 @@ namespace SystemMonitorClient
 
         /// <summary>
         /// Sorts computers by group then name, applies group, online and alert filters, sorts
-        /// alerts by id descending, and sets flagHasNewAlarms when the computer set changed. e is
+        /// alerts by id descending, and sets flagShownComputersChanged when the computer set changed. e is
         /// changed in place.
         /// </summary>
-        private DashboardInfo DoSort(DashboardInfo e, ref bool flagHasNewAlarms)
+        private DashboardInfo DoSort(DashboardInfo e, ref bool flagShownComputersChanged)
         {
-            flagHasNewAlarms = false;
+            flagShownComputersChanged = false;
             if (e == null)
                 return e;
 
@@ -676,7 +675,7 @@ namespace SystemMonitorClient
                 // rebuild.
                 if (e.Computers.Length != previousIdentifiers.Count)
                 {
-                    flagHasNewAlarms = true;
+                    flagShownComputersChanged = true;
                 }
                 else
                 {
@@ -686,12 +685,12 @@ namespace SystemMonitorClient
                         {
                             if (!previousIdentifiers.Contains(ci.Identifier))
                             {
-                                flagHasNewAlarms = true;
+                                flagShownComputersChanged = true;
                                 break;
                             }
                         }
                     }
-                    if (!flagHasNewAlarms)
+                    if (!flagShownComputersChanged)
                     {
                         foreach (string identifier in previousIdentifiers)
                         {
@@ -709,7 +708,7 @@ namespace SystemMonitorClient
                             }
                             if (!found)
                             {
-                                flagHasNewAlarms = true;
+                                flagShownComputersChanged = true;
                                 break;
                             }
                         }

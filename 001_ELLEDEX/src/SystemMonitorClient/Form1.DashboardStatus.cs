@@ -291,7 +291,7 @@ namespace SystemMonitorClient
         private void DoLogoutUser()
         {
             refreshTimer.Enabled = false;
-            mInternalColor = true;
+            mFirstLoad = true;
             mDIFiltered = null;
             sRDisabled = false;
             mDILastCompare = null;

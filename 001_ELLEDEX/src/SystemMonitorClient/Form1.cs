@@ -35,7 +35,7 @@ namespace SystemMonitorClient
         /// True until the first data arrives or after logout; while true, the next refresh rebuilds
         /// all pages and no sound or balloon is raised.
         /// </summary>
-        private bool mInternalColor = true;
+        private bool mFirstLoad = true;
         /// <summary>
         /// The last status text and color are kept so a resize can repaint the scrolling bar with
         /// the same message.
