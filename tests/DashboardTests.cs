@@ -341,7 +341,7 @@ namespace ELLEDEX.Tests
 				ui.Receive(info);
 
 				Assert.Equal(new[] { "s1" }, Tiles(ui).Select(t => t.Computer.Identifier));
-				Assert.Equal(new[] { 1 }, ((DashboardInfo)ui.Field<DashboardInfo>("mDIFiltered")).Notifications.Select(n => n.Id));
+				Assert.Equal(new[] { 1 }, ui.Field<DashboardInfo>("mDIFiltered").Notifications.Select(n => n.Id));
 			}
 		}
 
@@ -365,7 +365,7 @@ namespace ELLEDEX.Tests
 					return info;
 				};
 				ui.Receive(refresh());
-				Assert.Equal(new[] { 1 }, ((DashboardInfo)ui.Field<DashboardInfo>("mDIFiltered")).Notifications.Select(n => n.Id));
+				Assert.Equal(new[] { 1 }, ui.Field<DashboardInfo>("mDIFiltered").Notifications.Select(n => n.Id));
 
 				ui.Field<Button>("toolbarButtonNextPage").PerformClick();
 				ui.Receive(refresh());

@@ -311,7 +311,7 @@ namespace SystemMonitorClient
         {
             if (this.InvokeRequired)
             {
-                BeginInvoke((Delegate)new DelegateRefreshCurrentStatusBarAction(DoRefreshCurrentStatusBar));
+                BeginInvoke(new DelegateRefreshCurrentStatusBarAction(DoRefreshCurrentStatusBar));
                 return;
             }
             if (mDIFiltered != null && mDIFiltered.Computers != null)

@@ -193,7 +193,7 @@ namespace SystemMonitorClient
         /// </summary>
         public void AddBroadCastDashboardUIRefreshed(BroadCastDashboardUIRefreshed s)
         {
-            BroadCastDashboardUIRefreshed handler = BroadCastDashboardUIRefreshedEvent;
+            BroadCastDashboardUIRefreshed handler;
             BroadCastDashboardUIRefreshed newHandler;
             do
             {
@@ -207,7 +207,7 @@ namespace SystemMonitorClient
         /// </summary>
         public void RemoveBroadCastDashboardUIRefreshed(BroadCastDashboardUIRefreshed s)
         {
-            BroadCastDashboardUIRefreshed handler = BroadCastDashboardUIRefreshedEvent;
+            BroadCastDashboardUIRefreshed handler;
             BroadCastDashboardUIRefreshed nextHandler;
 
             do

@@ -62,9 +62,8 @@ namespace ELLEDEX.Monitor.Dashboard
             this.computerUid = computerUid;
             this.sessionTitle = title;
             this.refreshTimer = new System.Windows.Forms.Timer();
-            // Polls every 5 seconds (0x1388 ms), which matches the 5-second skip window in
-            // RefreshAgents.
-            this.refreshTimer.Interval = 0x1388;
+            // Polls every 5 seconds, which matches the 5-second skip window in RefreshAgents.
+            this.refreshTimer.Interval = 5000;
             this.refreshTimer.Tick += new EventHandler(this.refreshTimer_Tick);
             this.filterText = this.filterTextBox.Text = string.Empty;
             this.agents = null;
@@ -891,10 +890,10 @@ namespace ELLEDEX.Monitor.Dashboard
             this.agentsListView.FullRowSelect = true;
             this.agentsListView.HeaderStyle = ColumnHeaderStyle.Nonclickable;
             this.agentsListView.HideSelection = false;
-            this.agentsListView.Location = new Point(12, 0x1f);
+            this.agentsListView.Location = new Point(12, 31);
             this.agentsListView.MultiSelect = false;
             this.agentsListView.Name = cr.adp(-1496566698);
-            this.agentsListView.Size = new Size(0x3a0, 0x165);
+            this.agentsListView.Size = new Size(928, 357);
             this.agentsListView.SmallImageList = this.imageList;
             this.agentsListView.TabIndex = 0;
             this.agentsListView.UseCompatibleStateImageBehavior = false;
@@ -905,9 +904,9 @@ namespace ELLEDEX.Monitor.Dashboard
             this.nameColumnHeader.Text = cr.adp(-1496566717);
             this.nameColumnHeader.Width = 400;
             this.consoleColumnHeader.Text = cr.adp(-1496566732);
-            this.consoleColumnHeader.Width = 0x37;
+            this.consoleColumnHeader.Width = 55;
             this.descriptionColumnHeader.Text = cr.adp(-1496566746);
-            this.descriptionColumnHeader.Width = 0x1bd;
+            this.descriptionColumnHeader.Width = 445;
             this.imageList.ImageStream = (ImageListStreamer) manager.GetObject(cr.adp(-1496574624));
             this.imageList.TransparentColor = Color.Transparent;
             this.imageList.Images.SetKeyName(0, cr.adp(-1496566764));
@@ -915,9 +914,9 @@ namespace ELLEDEX.Monitor.Dashboard
             this.cancelButton.DialogResult = DialogResult.Cancel;
             this.cancelButton.FlatStyle = FlatStyle.System;
             this.cancelButton.ForeColor = Color.White;
-            this.cancelButton.Location = new Point(0x361, 400);
+            this.cancelButton.Location = new Point(865, 400);
             this.cancelButton.Name = cr.adp(-1496574756);
-            this.cancelButton.Size = new Size(0x4b, 0x17);
+            this.cancelButton.Size = new Size(75, 23);
             this.cancelButton.TabIndex = 3;
             this.cancelButton.Text = cr.adp(-1496574769);
             this.cancelButton.UseVisualStyleBackColor = true;
@@ -926,19 +925,19 @@ namespace ELLEDEX.Monitor.Dashboard
             this.connectButton.FlatStyle = FlatStyle.System;
             this.connectButton.Font = new Font(cr.adp(-1496573980), 8.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.connectButton.ForeColor = Color.White;
-            this.connectButton.Location = new Point(0x2b8, 400);
+            this.connectButton.Location = new Point(696, 400);
             this.connectButton.Name = cr.adp(-1496566538);
-            this.connectButton.Size = new Size(0xa3, 0x17);
+            this.connectButton.Size = new Size(163, 23);
             this.connectButton.TabIndex = 4;
             this.connectButton.Text = cr.adp(-1496566535);
             this.connectButton.UseVisualStyleBackColor = true;
             this.connectButton.Click += new EventHandler(this.connectButton_Click);
             this.messageLabel.AutoSize = true;
             this.messageLabel.BackColor = SystemColors.Window;
-            this.messageLabel.Location = new Point(0x16, 0x39);
+            this.messageLabel.Location = new Point(22, 57);
             this.messageLabel.MaximumSize = new Size(900, 0);
             this.messageLabel.Name = cr.adp(-1496566562);
-            this.messageLabel.Size = new Size(0x1f, 13);
+            this.messageLabel.Size = new Size(31, 13);
             this.messageLabel.TabIndex = 8;
             this.messageLabel.Text = cr.adp(-1496575334);
             this.messageLabel.Visible = false;
@@ -947,20 +946,20 @@ namespace ELLEDEX.Monitor.Dashboard
             this.filterPanel.Controls.Add(this.filterLabel);
             this.filterPanel.Location = new Point(12, 4);
             this.filterPanel.Name = cr.adp(-1496573524);
-            this.filterPanel.Size = new Size(0x3a0, 0x17);
+            this.filterPanel.Size = new Size(928, 23);
             this.filterPanel.TabIndex = 9;
             this.filterLabel.AutoSize = true;
             this.filterLabel.BackColor = SystemColors.Control;
             this.filterLabel.ForeColor = SystemColors.ActiveCaptionText;
             this.filterLabel.Location = new Point(2, 5);
             this.filterLabel.Name = cr.adp(-1496566579);
-            this.filterLabel.Size = new Size(0x2c, 13);
+            this.filterLabel.Size = new Size(44, 13);
             this.filterLabel.TabIndex = 11;
             this.filterLabel.Text = cr.adp(-1496566597);
             this.filterTextBox.Anchor = ((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right);
             this.filterTextBox.BackColor = SystemColors.Control;
             this.filterTextBox.BorderStyle = BorderStyle.None;
-            this.filterTextBox.Location = new Point(0x2f, 5);
+            this.filterTextBox.Location = new Point(47, 5);
             this.filterTextBox.Name = cr.adp(-1496566611);
             this.filterTextBox.Size = new Size(880, 14);
             this.filterTextBox.TabIndex = 10;
@@ -968,7 +967,7 @@ namespace ELLEDEX.Monitor.Dashboard
             base.AutoScaleDimensions = new SizeF(6f, 13f);
             base.AutoScaleMode = AutoScaleMode.Font;
             this.CancelButton = this.cancelButton;
-            base.ClientSize = new Size(0x3b8, 0x1b3);
+            base.ClientSize = new Size(952, 435);
             this.ControlBox = false;
             base.Controls.Add(this.filterPanel);
             base.Controls.Add(this.messageLabel);
