@@ -184,7 +184,7 @@ namespace SystemMonitorClient
                     }
                     else
                     {
-                        LoadScopes();
+                        LoadDashboardInfo();
                         LoadSystemScopes();
                     }
                 }
@@ -260,7 +260,7 @@ namespace SystemMonitorClient
 
         private void MasterRefreshTimerOnElapsed(object sender, EventArgs e)
         {
-            LoadScopes();
+            LoadDashboardInfo();
         }
 
         private void toolbarButtonNextPage_Click(object sender, EventArgs e)
@@ -385,7 +385,7 @@ namespace SystemMonitorClient
                 refreshToolStripMenuItem.Enabled = false;
                 LoadLogo();
                 LoadSystemScopes();
-                LoadScopes();
+                LoadDashboardInfo();
             }
         }
 

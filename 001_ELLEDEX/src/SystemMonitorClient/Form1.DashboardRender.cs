@@ -162,7 +162,7 @@ namespace SystemMonitorClient
             }
             refreshToolStripMenuItem.Enabled = true;
             SetCommunicationMessage("Connecting...", NORMAL_COLOR);
-            LoadScopes();
+            LoadDashboardInfo();
         }
 
         private void DoConvertNotificationTimes()

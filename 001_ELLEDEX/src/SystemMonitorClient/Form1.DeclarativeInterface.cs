@@ -183,14 +183,14 @@ namespace SystemMonitorClient
         /// <summary>
         /// Requests the dashboard information for the current scope.
         /// </summary>
-        private void LoadScopes()
+        private void LoadDashboardInfo()
         {
             if (mRunDenied)
                 return;
-            if (mScopeLoading)
+            if (mDashboardInfoLoading)
                 return;
 
-            mScopeLoading = true;
+            mDashboardInfoLoading = true;
 
             Log("Loading Dashboard Scopes, Please wait...");
 
@@ -237,10 +237,10 @@ namespace SystemMonitorClient
                 {
                     DoOnScopeReset();
 
-                    // The flag must be cleared before LoadScopes or the retry would be dropped as
-                    // a duplicate.
-                    mScopeLoading = false;
-                    LoadScopes();
+                    // The flag must be cleared before LoadDashboardInfo or the retry would be
+                    // dropped as a duplicate.
+                    mDashboardInfoLoading = false;
+                    LoadDashboardInfo();
                     return;
                 }
 
@@ -255,8 +255,8 @@ namespace SystemMonitorClient
                 {
                     DoOnScopeReset();
 
-                    mScopeLoading = false;
-                    LoadScopes();
+                    mDashboardInfoLoading = false;
+                    LoadDashboardInfo();
                     return;
                 }
 
@@ -267,7 +267,7 @@ namespace SystemMonitorClient
                 DoRefreshShowPlaceholders(null, false);
             }
             CheckForBurnguardPrevention();
-            mScopeLoading = false;
+            mDashboardInfoLoading = false;
         }
         
         /// <summary>
@@ -290,7 +290,7 @@ namespace SystemMonitorClient
                 DoRefreshShowPlaceholders(null, false);
             }
             CheckForBurnguardPrevention();
-            mScopeLoading = false;
+            mDashboardInfoLoading = false;
 
         }
         

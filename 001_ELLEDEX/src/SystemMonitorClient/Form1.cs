@@ -45,7 +45,7 @@ namespace SystemMonitorClient
 
         private bool mSystemScopesLoading;
         private bool mLogoLoading;
-        private bool mScopeLoading;
+        private bool mDashboardInfoLoading;
         private bool mResizing;
         /// <summary>
         /// Guards DoRefreshPageContainer against running again while a rebuild is in progress.
@@ -150,7 +150,7 @@ namespace SystemMonitorClient
             {
                 SetCommunicationMessage("Connecting...", NORMAL_COLOR);
                 LoadLogo();
-                LoadScopes();
+                LoadDashboardInfo();
                 LoadSystemScopes();
             }
             else
@@ -660,7 +660,7 @@ namespace SystemMonitorClient
 
             if (previousScope != AppSettings.DashboardScope)
             {
-                LoadScopes();
+                LoadDashboardInfo();
                 SetScopeLabel(scope == null ? null : scope.Name);
             }
         }
