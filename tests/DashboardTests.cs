@@ -38,6 +38,12 @@ namespace ELLEDEX.Tests
 			return page.Controls.OfType<ComputerMonitorControl>().ToArray();
 		}
 
+		/// <summary>The text that a tray balloon window shows.</summary>
+		private static string BalloonText(Form balloon)
+		{
+			return (string)balloon.GetType().GetField("text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(balloon);
+		}
+
 		private static void FillOptions(FormSetOptions options, string user, string password, int pageSeconds)
 		{
 			DashboardUi.Find<TextBox>(options, "textUserName").Text = user;
@@ -215,7 +221,7 @@ namespace ELLEDEX.Tests
 				ui.Receive(next);
 				Form balloon = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "BalloonWindow");
 				Assert.NotNull(balloon);
-				Assert.Equal("2 Criticals, 1 Warning Alert(s)", balloon.GetType().GetField("text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(balloon));
+				Assert.Equal("2 Criticals, 1 Warning Alert(s)", BalloonText(balloon));
 
 				DashboardInfo denied = Info();
 				denied.RunDenied = true;
@@ -371,8 +377,7 @@ namespace ELLEDEX.Tests
 				ui.Receive(refresh());
 				Assert.Equal("Page 2 of 2", ui.Field<Label>("pageIndicatorLabel").Text);
 				// the hidden computer's known alert is no new alert: no sound, no balloon
-				Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f.GetType().Name == "BalloonWindow"
-					&& (string)f.GetType().GetField("text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f) == "1 Warning Alert(s)");
+				Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f.GetType().Name == "BalloonWindow" && BalloonText(f) == "1 Warning Alert(s)");
 			}
 		}
 

@@ -353,8 +353,8 @@ namespace SystemMonitorClient
 
         /// <summary>
         /// Sorts computers by group then name, applies group, online and alert filters, sorts
-        /// alerts by id descending, and sets flagShownComputersChanged when the computer set changed. e is
-        /// changed in place.
+        /// alerts by id descending, and sets flagShownComputersChanged when the shown computers
+        /// changed. e is changed in place.
         /// </summary>
         private DashboardInfo DoSort(DashboardInfo e, ref bool flagShownComputersChanged)
         {
