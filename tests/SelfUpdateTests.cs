@@ -54,7 +54,9 @@ namespace ELLEDEX.Tests
 				Assert.False(Directory.Exists(Path.Combine(install, "updates")));
 				Assert.False(File.Exists(Path.Combine(install, "started.txt")));
 
-				dashboard.SetData("md5", IOOperations.CalculateMD5(zipFile));
+				// the checksum is taken while another reader holds the zip open
+				using (File.OpenRead(zipFile))
+					dashboard.SetData("md5", IOOperations.CalculateMD5(zipFile));
 				dashboard.DoCallBack(AnswerUpdateCheck);
 			}
 			finally

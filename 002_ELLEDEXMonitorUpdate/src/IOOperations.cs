@@ -404,10 +404,9 @@ namespace ELLEDEX.Monitor.Update
         /// <returns>The MD5 as string.</returns>
         public static string CalculateMD5 ( string fileName )
         {
-            // FileMode.Open with default sharing takes read/write access, so this fails if another
-            // process holds the file open for reading only. The stream is not closed if
-            // ComputeHash throws.
-            FileStream file = new FileStream(fileName, FileMode.Open);
+            // Opened for reading only, so a read-only file or one that another process reads can be
+            // hashed. The stream is not closed if ComputeHash throws.
+            FileStream file = new FileStream(fileName, FileMode.Open, FileAccess.Read);
             MD5CryptoServiceProvider md5 = new MD5CryptoServiceProvider();
 
             byte[] retVal = md5.ComputeHash(file);
